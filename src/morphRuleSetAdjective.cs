@@ -1,7 +1,6 @@
 using System;
 using ralraRio.PartOfSpeech.flags.basic;
 using ralraRio.Data.semanticLexicon.posCase;
-using imbSCI.Core.math;
 
 namespace ralraRio.Data.semanticLexicon.morphology
 {

@@ -1,0 +1,28 @@
+using System;
+using System.Linq;
+using ralraRio.PartOfSpeech.flags.basic;
+using ralraRio.Data.semanticLexicon.morphology;
+using Xunit;
+
+namespace ralraRio.Data.Tests
+{
+    public class morphRuleSetAdjectiveTests
+    {
+        [Fact]
+        public void SetRules_registers_every_positive_degree_rule()
+        {
+            morphRuleSetAdjective ruleSet = new morphRuleSetAdjective();
+            ruleSet.SetRules();
+
+            Assert.Equal(42, ruleSet.rules.Count);
+            Assert.All(ruleSet.rules, rule =>
+            {
+                Assert.Equal(pos_type.adjective, rule.type);
+                Assert.Equal(4, rule.flags.Count);
+            });
+            Assert.Equal("i", ruleSet.rules[0].ending);
+            Assert.Equal(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.nominative, pos_degree.positive }, ruleSet.rules[0].flags);
+            Assert.Equal(8, ruleSet.rules.Count(rule => rule.ending == "im"));
+        }
+    }
+}
