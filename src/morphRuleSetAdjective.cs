@@ -66,37 +66,37 @@ namespace ralraRio.Data.semanticLexicon.morphology
             type = pos_type.adjective;
             // One ending can be added several times with different flags. In this block, "i"
             // covers the nominative, accusative and vocative, and "om" covers the dative and
-            // instrumental. An ending on its own therefore does not settle the case, and any
+            // locative. An ending on its own therefore does not settle the case, and any
             // change to a form has to be made on the matching flag set, not just on the ending.
             Add("i", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.nominative, pos_degree.positive }));
             Add("og", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.genitive, pos_degree.positive }));
             Add("om", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.dative, pos_degree.positive }));
             Add("i", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.accusativ, pos_degree.positive }));
-            Add("im", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.locativ, pos_degree.positive }));
+            Add("om", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.locativ, pos_degree.positive }));
             Add("i", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.vocative, pos_degree.positive }));
-            Add("om", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.instrumental, pos_degree.positive }));
+            Add("im", new gramFlags(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.instrumental, pos_degree.positive }));
             
-            // Neuter singular repeats the masculine genitive "og", dative "om", locative "im" and
-            // instrumental "om". Only the nominative, accusative and vocative use "o", which
+            // Neuter singular repeats the masculine genitive "og", dative "om", locative "om" and
+            // instrumental "im". Only the nominative, accusative and vocative use "o", which
             // separates it from the masculine "i".
             Add("o", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.nominative, pos_degree.positive }));
             Add("og", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.genitive, pos_degree.positive }));
             Add("om", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.dative, pos_degree.positive }));
             Add("o", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.accusativ, pos_degree.positive }));
-            Add("im", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.locativ, pos_degree.positive }));
+            Add("om", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.locativ, pos_degree.positive }));
             Add("o", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.vocative, pos_degree.positive }));
-            Add("om", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.instrumental, pos_degree.positive }));
+            Add("im", new gramFlags(new Enum[] { pos_gender.neuter, pos_number.sing, pos_gramaticalCase.instrumental, pos_degree.positive }));
             
-            // Feminine singular shares "oj" between the dative and instrumental, and "a" between
-            // the nominative and vocative. "om" here marks the locative, so the same ending also
+            // Feminine singular shares "oj" between the dative and locative, and "a" between
+            // the nominative and vocative. "om" here marks the instrumental, so the same ending also
             // stands for masculine and neuter cases.
             Add("a", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.nominative, pos_degree.positive }));
             Add("e", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.genitive, pos_degree.positive }));
             Add("oj", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.dative, pos_degree.positive }));
             Add("u", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.accusativ, pos_degree.positive }));
-            Add("om", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.locativ, pos_degree.positive }));
+            Add("oj", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.locativ, pos_degree.positive }));
             Add("a", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.vocative, pos_degree.positive }));
-            Add("oj", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.instrumental, pos_degree.positive }));
+            Add("om", new gramFlags(new Enum[] { pos_gender.fem, pos_number.sing, pos_gramaticalCase.instrumental, pos_degree.positive }));
             
             // Masculine plural uses "im" for the dative, locative and instrumental. A single "im"
             // ending can therefore match several masculine, neuter or feminine rules across both

@@ -23,6 +23,13 @@ namespace ralraRio.Data.Tests
             Assert.Equal("i", ruleSet.rules[0].ending);
             Assert.Equal(new Enum[] { pos_gender.masc, pos_number.sing, pos_gramaticalCase.nominative, pos_degree.positive }, ruleSet.rules[0].flags);
             Assert.Equal(8, ruleSet.rules.Count(rule => rule.ending == "im"));
+
+            string singularEnding(pos_gender gender, pos_gramaticalCase gramaticalCase) =>
+                ruleSet.rules.Single(rule => rule.flags.Contains(gender) && rule.flags.Contains(pos_number.sing) && rule.flags.Contains(gramaticalCase)).ending;
+            Assert.Equal("im", singularEnding(pos_gender.masc, pos_gramaticalCase.instrumental));
+            Assert.Equal("om", singularEnding(pos_gender.masc, pos_gramaticalCase.locativ));
+            Assert.Equal("oj", singularEnding(pos_gender.fem, pos_gramaticalCase.locativ));
+            Assert.Equal("om", singularEnding(pos_gender.fem, pos_gramaticalCase.instrumental));
         }
     }
 }
